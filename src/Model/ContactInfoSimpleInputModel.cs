@@ -182,34 +182,34 @@ namespace IO.Swagger.Model
         public IEnumerable<System.ComponentModel.DataAnnotations.ValidationResult> Validate(ValidationContext validationContext)
         {
             // Mobile (string) pattern
-            Regex regexMobile = new Regex(@"^1[3456789]\\d{9}$", RegexOptions.CultureInvariant);
+            Regex regexMobile = new Regex(@"^1[3456789]\d{9}$", RegexOptions.CultureInvariant);
             // A null Mobile skips the check, so the field is optional, while an empty string is
             // still tested against the pattern. The Regex is rebuilt on each call to Validate.
             if (this.Mobile != null && !regexMobile.Match(this.Mobile).Success) {
-                yield return new System.ComponentModel.DataAnnotations.ValidationResult(@"Invalid value for Mobile, must match a pattern of /^1[3456789]\\d{9}$/.", new [] { "Mobile" });
+                yield return new System.ComponentModel.DataAnnotations.ValidationResult(@"Invalid value for Mobile, must match a pattern of /^1[3456789]\d{9}$/.", new [] { "Mobile" });
             }
 
             // TelePhone (string) pattern
-            Regex regexTelePhone = new Regex(@"([48]00\\d{7})|([48]00-\\d{7})|([48]00-\\d{2}-\\d{5})|([48]00-\\d{3}-\\d{4})|([48]00-\\d{4}-\\d{3})|([48]00-\\d{5}-\\d{2})|([48]00\\d{1}-\\d{3}-\\d{3})|([48]00\\s\\d{3}\\s\\d{4})|(^0\\d{2,3}-?\\d{7,8})", RegexOptions.CultureInvariant);
+            Regex regexTelePhone = new Regex(@"([48]00\d{7})|([48]00-\d{7})|([48]00-\d{2}-\d{5})|([48]00-\d{3}-\d{4})|([48]00-\d{4}-\d{3})|([48]00-\d{5}-\d{2})|([48]00\d{1}-\d{3}-\d{3})|([48]00\s\d{3}\s\d{4})|(^0\d{2,3}-?\d{7,8})", RegexOptions.CultureInvariant);
             // Match succeeds if any alternative is found anywhere in the value. Only the last
             // alternative is anchored at the start with ^, and none is anchored at the end.
             if (this.TelePhone != null && !regexTelePhone.Match(this.TelePhone).Success) {
-                yield return new System.ComponentModel.DataAnnotations.ValidationResult(@"Invalid value for TelePhone, must match a pattern of /([48]00\\d{7})|([48]00-\\d{7})|([48]00-\\d{2}-\\d{5})|([48]00-\\d{3}-\\d{4})|([48]00-\\d{4}-\\d{3})|([48]00-\\d{5}-\\d{2})|([48]00\\d{1}-\\d{3}-\\d{3})|([48]00\\s\\d{3}\\s\\d{4})|(^0\\d{2,3}-?\\d{7,8})/.", new [] { "TelePhone" });
+                yield return new System.ComponentModel.DataAnnotations.ValidationResult(@"Invalid value for TelePhone, must match a pattern of /([48]00\d{7})|([48]00-\d{7})|([48]00-\d{2}-\d{5})|([48]00-\d{3}-\d{4})|([48]00-\d{4}-\d{3})|([48]00-\d{5}-\d{2})|([48]00\d{1}-\d{3}-\d{3})|([48]00\s\d{3}\s\d{4})|(^0\d{2,3}-?\d{7,8})/.", new [] { "TelePhone" });
             }
 
             // Fax (string) pattern
-            Regex regexFax = new Regex(@"\\+?0\\d{2,3}\\s*[- ]?\\s*\\d{7,8}", RegexOptions.CultureInvariant);
+            Regex regexFax = new Regex(@"\+?0\d{2,3}\s*[- ]?\s*\d{7,8}", RegexOptions.CultureInvariant);
             // The Fax pattern has no ^ or $, so a match anywhere inside the value is enough.
             if (this.Fax != null && !regexFax.Match(this.Fax).Success) {
-                yield return new System.ComponentModel.DataAnnotations.ValidationResult(@"Invalid value for Fax, must match a pattern of /\\+?0\\d{2,3}\\s*[- ]?\\s*\\d{7,8}/.", new [] { "Fax" });
+                yield return new System.ComponentModel.DataAnnotations.ValidationResult(@"Invalid value for Fax, must match a pattern of /\+?0\d{2,3}\s*[- ]?\s*\d{7,8}/.", new [] { "Fax" });
             }
 
             // E_Mail (string) pattern
-            Regex regexE_Mail = new Regex(@"[\\w!#$%&amp;&#39;*+\/&#x3D;?^_&#x60;{|}~-]+(?:\\.[\\w!#$%&amp;&#39;*+\/&#x3D;?^_&#x60;{|}~-]+)*@(?:[\\w](?:[\\w-]*[\\w])?\\.)+[\\w](?:[\\w-]*[\\w])?", RegexOptions.CultureInvariant);
+            Regex regexE_Mail = new Regex(@"[\w!#$%&amp;&#39;*+\/&#x3D;?^_&#x60;{|}~-]+(?:\.[\w!#$%&amp;&#39;*+\/&#x3D;?^_&#x60;{|}~-]+)*@(?:[\w](?:[\w-]*[\w])?\.)+[\w](?:[\w-]*[\w])?", RegexOptions.CultureInvariant);
             // The EMail pattern is also unanchored, so a match inside a longer string passes. A
             // null value is not checked.
             if (this.EMail != null && !regexE_Mail.Match(this.EMail).Success) {
-                yield return new System.ComponentModel.DataAnnotations.ValidationResult(@"Invalid value for EMail, must match a pattern of /[\\w!#$%&amp;&#39;*+\/&#x3D;?^_&#x60;{|}~-]+(?:\\.[\\w!#$%&amp;&#39;*+\/&#x3D;?^_&#x60;{|}~-]+)*@(?:[\\w](?:[\\w-]*[\\w])?\\.)+[\\w](?:[\\w-]*[\\w])?/.", new [] { "EMail" });
+                yield return new System.ComponentModel.DataAnnotations.ValidationResult(@"Invalid value for EMail, must match a pattern of /[\w!#$%&amp;&#39;*+\/&#x3D;?^_&#x60;{|}~-]+(?:\.[\w!#$%&amp;&#39;*+\/&#x3D;?^_&#x60;{|}~-]+)*@(?:[\w](?:[\w-]*[\w])?\.)+[\w](?:[\w-]*[\w])?/.", new [] { "EMail" });
             }
 
             // Each failing field yields its own result, tagged with the property name, so callers

@@ -321,14 +321,14 @@ namespace IO.Swagger.Model {
             }
 
             // RequiredString (string) pattern
-            Regex regexRequiredString = new Regex(@"^[A-Za-z0-9\\u4E00-\\u9FA5][A-Za-z0-9\\(\\)\\（\\）\\u4E00-\\u9FA5]{1,19}$", RegexOptions.CultureInvariant);
+            Regex regexRequiredString = new Regex(@"^[A-Za-z0-9\u4E00-\u9FA5][A-Za-z0-9\(\)\（\）\u4E00-\u9FA5]{1,19}$", RegexOptions.CultureInvariant);
             // The Regex is built again on every validation call. Null skips the pattern check, but
             // an empty string reaches it and fails to match.
             if (this.RequiredString != null && false == regexRequiredString.Match(this.RequiredString).Success)
             {
                 // The message repeats the pattern text verbatim, so it must be edited together
                 // with the Regex above.
-                yield return new System.ComponentModel.DataAnnotations.ValidationResult(@"Invalid value for RequiredString, must match a pattern of /^[A-Za-z0-9\\u4E00-\\u9FA5][A-Za-z0-9\\(\\)\\（\\）\\u4E00-\\u9FA5]{1,19}$/.", new [] { "RequiredString" });
+                yield return new System.ComponentModel.DataAnnotations.ValidationResult(@"Invalid value for RequiredString, must match a pattern of /^[A-Za-z0-9\u4E00-\u9FA5][A-Za-z0-9\(\)\（\）\u4E00-\u9FA5]{1,19}$/.", new [] { "RequiredString" });
             }
 
             // NonRequiredString (string) maxLength

@@ -19,6 +19,8 @@ namespace IO.Swagger.Model.Rss
         public Torrent Torrent { get; set; }
         [XmlElement(ElementName = "enclosure")]
         public Enclosure Enclosure { get; set; }
+        [XmlElement(ElementName = "guid")]
+        public Guid Guid { get; set; }
         [XmlElement("pubDate")]
         public string PubDate { get; set; }
     }

@@ -1,0 +1,28 @@
+using System;
+using IO.Swagger.Model;
+using Newtonsoft.Json;
+using Xunit;
+
+namespace Back.Tests
+{
+    public class ModelJsonTests
+    {
+        [Fact]
+        public void DateModelGoesOutAndComesBackEqual()
+        {
+            var period = new BookyearPeriodServiceData(3, new DateTime(2026, 1, 31), new DateTime(2026, 12, 31));
+
+            var json = period.ToJson();
+            Assert.Contains("\"bookyearPeriod\": 3", json);
+            Assert.Contains("\"startDate\": \"2026-01-31\"", json);
+            Assert.Contains("\"endDate\": \"2026-12-31\"", json);
+
+            var back = JsonConvert.DeserializeObject<BookyearPeriodServiceData>(json);
+            Assert.Equal(period, back);
+            Assert.Equal(period.GetHashCode(), back.GetHashCode());
+
+            back.EndDate = new DateTime(2027, 1, 1);
+            Assert.NotEqual(period, back);
+        }
+    }
+}
