@@ -1,0 +1,39 @@
+using System.Collections.Generic;
+
+namespace IO.Swagger.Client
+{
+    /// <summary>
+    /// The status code, headers and data of an API call's response.
+    /// </summary>
+    /// <typeparam name="T">Type of the data.</typeparam>
+    public class ApiResponse<T>
+    {
+        /// <summary>
+        /// Gets the status code.
+        /// </summary>
+        public int StatusCode { get; }
+
+        /// <summary>
+        /// Gets the response headers.
+        /// </summary>
+        public IDictionary<string, string> Headers { get; }
+
+        /// <summary>
+        /// Gets the data read from the body.
+        /// </summary>
+        public T Data { get; }
+
+        /// <summary>
+        /// Initializes a new instance of the <see cref="ApiResponse{T}" /> class.
+        /// </summary>
+        /// <param name="statusCode">HTTP status code.</param>
+        /// <param name="headers">HTTP headers.</param>
+        /// <param name="data">Data (parsed HTTP body).</param>
+        public ApiResponse(int statusCode, IDictionary<string, string> headers, T data)
+        {
+            StatusCode = statusCode;
+            Headers = headers;
+            Data = data;
+        }
+    }
+}

@@ -1,0 +1,43 @@
+using System;
+using System.Collections.Generic;
+using System.Runtime.Serialization;
+
+namespace IO.Swagger.Model
+{
+    /// <summary>
+    /// An article in short
+    /// </summary>
+    [DataContract]
+    public class ArticleViewModel
+    {
+        /// <summary>
+        /// Gets or Sets Id
+        /// </summary>
+        [DataMember(Name="Id", EmitDefaultValue=false)]
+        public long? Id { get; set; }
+
+        /// <summary>
+        /// Gets or Sets CompanyId
+        /// </summary>
+        [DataMember(Name="CompanyId", EmitDefaultValue=false)]
+        public int? CompanyId { get; set; }
+
+        /// <summary>
+        /// Gets or Sets ArticleTypeId
+        /// </summary>
+        [DataMember(Name="ArticleTypeId", EmitDefaultValue=false)]
+        public long? ArticleTypeId { get; set; }
+
+        /// <summary>
+        /// Gets or Sets Title
+        /// </summary>
+        [DataMember(Name="Title", EmitDefaultValue=false)]
+        public string Title { get; set; }
+
+        /// <summary>
+        /// Gets or Sets Summary
+        /// </summary>
+        [DataMember(Name="Summary", EmitDefaultValue=false)]
+        public string Summary { get; set; }
+    }
+}

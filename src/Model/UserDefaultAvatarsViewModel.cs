@@ -1,0 +1,10 @@
+using System.Runtime.Serialization;
+
+namespace IO.Swagger.Model
+{
+    /// <summary>
+    /// UserDefaultAvatarsViewModel: only named as a type by the other files; its members did not come with this client.
+    /// </summary>
+    [DataContract]
+    public class UserDefaultAvatarsViewModel { }
+}
