@@ -86,10 +86,9 @@ namespace IO.Swagger.Api
                 if (exception != null) throw exception;
             }
 
-            // Each header value becomes the ToString of its value collection. A header with
-            // several values is therefore not split into separate entries, and ToDictionary would
-            // throw if two keys were equal.
-            var localVarResponseHeaders = localVarResponse.Headers.ToDictionary(x => x.Key, x => x.Value.ToString());
+            // A header's values are joined with ", ", so a header sent as "a" and "b" reads
+            // "a, b", and ToDictionary would throw if two keys were equal.
+            var localVarResponseHeaders = localVarResponse.Headers.ToDictionary(x => x.Key, x => String.Join(", ", x.Value));
 
             // The body is read as one string and cast to the expected list type. An empty or null
             // body gives whatever Deserialize returns for it, and the cast throws if Deserialize
@@ -176,8 +175,8 @@ namespace IO.Swagger.Api
                 if (exception != null) throw exception;
             }
 
-            // Response headers are flattened to one string per name, as in the async form.
-            var localVarResponseHeaders = localVarResponse.Headers.ToDictionary(x => x.Key, x => x.Value.ToString());
+            // A response header's repeated values are joined with ", ", as in the async form.
+            var localVarResponseHeaders = localVarResponse.Headers.ToDictionary(x => x.Key, x => String.Join(", ", x.Value));
 
             // .Result blocks the calling thread until the body has been read. In a context with a
             // single-threaded synchronization context, this can deadlock if the read needs to
@@ -260,8 +259,8 @@ namespace IO.Swagger.Api
                 if (exception != null) throw exception;
             }
 
-            // Multi-value headers collapse to one string per name.
-            var localVarResponseHeaders = localVarResponse.Headers.ToDictionary(x => x.Key, x => x.Value.ToString());
+            // Multi-value headers are joined with ", ".
+            var localVarResponseHeaders = localVarResponse.Headers.ToDictionary(x => x.Key, x => String.Join(", ", x.Value));
 
             // The body is read asynchronously, so no thread blocks, unlike .Result in the sync
             // form.
@@ -358,7 +357,7 @@ namespace IO.Swagger.Api
             }
 
             // Headers are flattened per name.
-            var localVarResponseHeaders = localVarResponse.Headers.ToDictionary(x => x.Key, x => x.Value.ToString());
+            var localVarResponseHeaders = localVarResponse.Headers.ToDictionary(x => x.Key, x => String.Join(", ", x.Value));
 
             // .Result blocks until the body has been read, with the same deadlock risk as the
             // other sync reads.
@@ -449,7 +448,7 @@ namespace IO.Swagger.Api
             }
 
             // Headers are flattened per name.
-            var localVarResponseHeaders = localVarResponse.Headers.ToDictionary(x => x.Key, x => x.Value.ToString());
+            var localVarResponseHeaders = localVarResponse.Headers.ToDictionary(x => x.Key, x => String.Join(", ", x.Value));
 
             // The body is read asynchronously and cast to QueryResultProductSimpleViewModel.
             return new ApiResponse<QueryResultProductSimpleViewModel>(localVarStatusCode,
@@ -535,7 +534,7 @@ namespace IO.Swagger.Api
             }
 
             // Headers are flattened per name.
-            var localVarResponseHeaders = localVarResponse.Headers.ToDictionary(x => x.Key, x => x.Value.ToString());
+            var localVarResponseHeaders = localVarResponse.Headers.ToDictionary(x => x.Key, x => String.Join(", ", x.Value));
 
             // .Result blocks the caller thread while the body is read.
             return new ApiResponse<List<ProductSimpleViewModel>>(localVarStatusCode,
@@ -620,7 +619,7 @@ namespace IO.Swagger.Api
             }
 
             // Headers are flattened per name.
-            var localVarResponseHeaders = localVarResponse.Headers.ToDictionary(x => x.Key, x => x.Value.ToString());
+            var localVarResponseHeaders = localVarResponse.Headers.ToDictionary(x => x.Key, x => String.Join(", ", x.Value));
 
             // The body is read asynchronously and cast to the list type.
             return new ApiResponse<List<ProductSimpleViewModel>>(localVarStatusCode,

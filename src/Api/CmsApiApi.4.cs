@@ -93,7 +93,7 @@ namespace IO.Swagger.Api
             // HttpResponseMessage.Headers is copied, so content headers such as Content-Type are
             // not in the returned dictionary. ToDictionary would throw on a duplicate key.
             return new ApiResponse<List<SystemCategoryPathViewModel>>(localVarStatusCode,
-                localVarResponse.Headers.ToDictionary(x => x.Key, x => x.Value.ToString()),
+                localVarResponse.Headers.ToDictionary(x => x.Key, x => String.Join(", ", x.Value)),
                 (List<SystemCategoryPathViewModel>) Configuration.ApiClient.Deserialize(localVarResponse.Content.ReadAsStringAsync().Result, typeof(List<SystemCategoryPathViewModel>)));
             
         }
@@ -171,7 +171,7 @@ namespace IO.Swagger.Api
 
             // Headers are copied before the body is awaited. Like the blocking form, this takes
             // only the response headers, not the content headers.
-            var localVarHeaders = localVarResponse.Headers.ToDictionary(x => x.Key, x => x.Value.ToString());
+            var localVarHeaders = localVarResponse.Headers.ToDictionary(x => x.Key, x => String.Join(", ", x.Value));
             // Awaiting the read keeps the calling thread free. This is the one step where the
             // asynchronous form differs from the .Result read in the blocking form.
             String localVarContent = await localVarResponse.Content.ReadAsStringAsync();
@@ -251,7 +251,7 @@ namespace IO.Swagger.Api
 
             // The body is read synchronously through .Result. Only the response headers are kept.
             return new ApiResponse<BoolViewModel>(localVarStatusCode,
-                localVarResponse.Headers.ToDictionary(x => x.Key, x => x.Value.ToString()),
+                localVarResponse.Headers.ToDictionary(x => x.Key, x => String.Join(", ", x.Value)),
                 (BoolViewModel) Configuration.ApiClient.Deserialize(localVarResponse.Content.ReadAsStringAsync().Result, typeof(BoolViewModel)));
             
         }
@@ -323,7 +323,7 @@ namespace IO.Swagger.Api
             }
 
             // Response headers only. Content headers are not included.
-            var localVarHeaders = localVarResponse.Headers.ToDictionary(x => x.Key, x => x.Value.ToString());
+            var localVarHeaders = localVarResponse.Headers.ToDictionary(x => x.Key, x => String.Join(", ", x.Value));
             String localVarContent = await localVarResponse.Content.ReadAsStringAsync();
             return new ApiResponse<BoolViewModel>(localVarStatusCode,
                 localVarHeaders,
@@ -411,7 +411,7 @@ namespace IO.Swagger.Api
 
             // .Result blocks until the body is read. Only the response headers are kept.
             return new ApiResponse<CmsSettingViewModel>(localVarStatusCode,
-                localVarResponse.Headers.ToDictionary(x => x.Key, x => x.Value.ToString()),
+                localVarResponse.Headers.ToDictionary(x => x.Key, x => String.Join(", ", x.Value)),
                 (CmsSettingViewModel) Configuration.ApiClient.Deserialize(localVarResponse.Content.ReadAsStringAsync().Result, typeof(CmsSettingViewModel)));
             
         }
@@ -490,7 +490,7 @@ namespace IO.Swagger.Api
             }
 
             // Response headers only. Content headers are not included.
-            var localVarHeaders = localVarResponse.Headers.ToDictionary(x => x.Key, x => x.Value.ToString());
+            var localVarHeaders = localVarResponse.Headers.ToDictionary(x => x.Key, x => String.Join(", ", x.Value));
             String localVarContent = await localVarResponse.Content.ReadAsStringAsync();
             return new ApiResponse<CmsSettingViewModel>(localVarStatusCode,
                 localVarHeaders,
@@ -588,7 +588,7 @@ namespace IO.Swagger.Api
             // .Result blocks until the body is read. A body that deserializes to nothing gives a
             // null Data rather than an empty list.
             return new ApiResponse<List<ArticleViewModel>>(localVarStatusCode,
-                localVarResponse.Headers.ToDictionary(x => x.Key, x => x.Value.ToString()),
+                localVarResponse.Headers.ToDictionary(x => x.Key, x => String.Join(", ", x.Value)),
                 (List<ArticleViewModel>) Configuration.ApiClient.Deserialize(localVarResponse.Content.ReadAsStringAsync().Result, typeof(List<ArticleViewModel>)));
             
         }
@@ -674,7 +674,7 @@ namespace IO.Swagger.Api
             }
 
             // Response headers only. Content headers are not included.
-            var localVarHeaders = localVarResponse.Headers.ToDictionary(x => x.Key, x => x.Value.ToString());
+            var localVarHeaders = localVarResponse.Headers.ToDictionary(x => x.Key, x => String.Join(", ", x.Value));
             String localVarContent = await localVarResponse.Content.ReadAsStringAsync();
             return new ApiResponse<List<ArticleViewModel>>(localVarStatusCode,
                 localVarHeaders,
@@ -695,6 +695,139 @@ namespace IO.Swagger.Api
              // WithHttpInfo form, and only Data is returned from it.
              ApiResponse<CompanySystemAndCustomCategoriesViewModel> localVarResponse = CmsApiSearchAllUsedCategoriesOfCompanyWithHttpInfo(companyId, q);
              return localVarResponse.Data;
+        }
+
+        /// <summary>
+        /// Searches all used categories.
+        /// </summary>
+        /// <exception cref="IO.Swagger.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="companyId"></param>
+        /// <param name="q"> (optional)</param>
+        /// <returns>ApiResponse of CompanySystemAndCustomCategoriesViewModel</returns>
+        public ApiResponse< CompanySystemAndCustomCategoriesViewModel > CmsApiSearchAllUsedCategoriesOfCompanyWithHttpInfo (int? companyId, string q = null)
+        {
+            // verify the required parameter 'companyId' is set
+            if (companyId == null)
+            {
+                throw new ApiException(400, "Missing required parameter 'companyId' when calling CmsApiApi->CmsApiSearchAllUsedCategoriesOfCompany");
+            }
+
+            var path_ = "/v1/cms/searchallusedcategories";
+            var queryParams = new Dictionary<String, String>();
+            var headerParams = new Dictionary<String, String>(Configuration.DefaultHeader);
+            var formParams = new Dictionary<String, String>();
+            String postBody = null;
+
+            // to determine the Content-Type header
+            String[] httpContentTypes = new String[] {
+            };
+            String httpContentType = Configuration.ApiClient.SelectHeaderContentType(httpContentTypes);
+
+            // to determine the Accept header
+            String[] httpHeaderAccepts = new String[] {
+                "application/vnd.obvovan.enumAsString+json",
+                "application/vnd.obvovan.preserveCircularReference+json",
+                "application/json",
+                "text/json",
+                "application/xml",
+                "text/xml"
+            };
+            String httpHeaderAccept = Configuration.ApiClient.SelectHeaderAccept(httpHeaderAccepts);
+            if (httpHeaderAccept != null)
+                headerParams.Add("Accept", httpHeaderAccept);
+
+            // query params
+            if (companyId != null) queryParams.Add("companyId", Configuration.ApiClient.ParameterToString(companyId)); // query parameter
+            if (q != null) queryParams.Add("q", Configuration.ApiClient.ParameterToString(q)); // query parameter
+
+            // make the HTTP request
+            HttpResponseMessage response = Configuration.ApiClient.CallApi(path_, 
+                "GET", queryParams, postBody, headerParams, formParams, httpContentType);
+
+            int statusCode = (int) response.StatusCode;
+
+            if (ExceptionFactory != null)
+            {
+                var exception = ExceptionFactory("CmsApiSearchAllUsedCategoriesOfCompany", response);
+                if (exception != null) throw exception;
+            }
+
+            return new ApiResponse<CompanySystemAndCustomCategoriesViewModel>(statusCode,
+                response.Headers.ToDictionary(x => x.Key, x => String.Join(", ", x.Value)),
+                (CompanySystemAndCustomCategoriesViewModel) Configuration.ApiClient.Deserialize(response.Content.ReadAsStringAsync().Result, typeof(CompanySystemAndCustomCategoriesViewModel)));
+        }
+
+        /// <summary>
+        /// Searches all used categories.
+        /// </summary>
+        /// <exception cref="IO.Swagger.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="companyId"></param>
+        /// <param name="q"> (optional)</param>
+        /// <returns>Task of CompanySystemAndCustomCategoriesViewModel</returns>
+        public async System.Threading.Tasks.Task<CompanySystemAndCustomCategoriesViewModel> CmsApiSearchAllUsedCategoriesOfCompanyAsync (int? companyId, string q = null)
+        {
+             ApiResponse<CompanySystemAndCustomCategoriesViewModel> localVarResponse = await CmsApiSearchAllUsedCategoriesOfCompanyAsyncWithHttpInfo(companyId, q);
+             return localVarResponse.Data;
+        }
+
+        /// <summary>
+        /// Searches all used categories.
+        /// </summary>
+        /// <exception cref="IO.Swagger.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="companyId"></param>
+        /// <param name="q"> (optional)</param>
+        /// <returns>Task of ApiResponse (CompanySystemAndCustomCategoriesViewModel)</returns>
+        public async System.Threading.Tasks.Task<ApiResponse<CompanySystemAndCustomCategoriesViewModel>> CmsApiSearchAllUsedCategoriesOfCompanyAsyncWithHttpInfo (int? companyId, string q = null)
+        {
+            // verify the required parameter 'companyId' is set
+            if (companyId == null)
+            {
+                throw new ApiException(400, "Missing required parameter 'companyId' when calling CmsApiApi->CmsApiSearchAllUsedCategoriesOfCompany");
+            }
+
+            var path_ = "/v1/cms/searchallusedcategories";
+            var queryParams = new Dictionary<String, String>();
+            var headerParams = new Dictionary<String, String>(Configuration.DefaultHeader);
+            var formParams = new Dictionary<String, String>();
+            String postBody = null;
+
+            // to determine the Content-Type header
+            String[] httpContentTypes = new String[] {
+            };
+            String httpContentType = Configuration.ApiClient.SelectHeaderContentType(httpContentTypes);
+
+            // to determine the Accept header
+            String[] httpHeaderAccepts = new String[] {
+                "application/vnd.obvovan.enumAsString+json",
+                "application/vnd.obvovan.preserveCircularReference+json",
+                "application/json",
+                "text/json",
+                "application/xml",
+                "text/xml"
+            };
+            String httpHeaderAccept = Configuration.ApiClient.SelectHeaderAccept(httpHeaderAccepts);
+            if (httpHeaderAccept != null)
+                headerParams.Add("Accept", httpHeaderAccept);
+
+            // query params
+            if (companyId != null) queryParams.Add("companyId", Configuration.ApiClient.ParameterToString(companyId)); // query parameter
+            if (q != null) queryParams.Add("q", Configuration.ApiClient.ParameterToString(q)); // query parameter
+
+            // make the HTTP request
+            HttpResponseMessage response = await Configuration.ApiClient.CallApiAsync(path_, 
+                "GET", queryParams, postBody, headerParams, formParams, httpContentType);
+
+            int statusCode = (int) response.StatusCode;
+
+            if (ExceptionFactory != null)
+            {
+                var exception = ExceptionFactory("CmsApiSearchAllUsedCategoriesOfCompany", response);
+                if (exception != null) throw exception;
+            }
+
+            return new ApiResponse<CompanySystemAndCustomCategoriesViewModel>(statusCode,
+                response.Headers.ToDictionary(x => x.Key, x => String.Join(", ", x.Value)),
+                (CompanySystemAndCustomCategoriesViewModel) Configuration.ApiClient.Deserialize(await response.Content.ReadAsStringAsync(), typeof(CompanySystemAndCustomCategoriesViewModel)));
         }
     }
 }
