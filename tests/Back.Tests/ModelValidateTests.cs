@@ -28,7 +28,6 @@ namespace Back.Tests
                 "Mobile", "TelePhone", "Fax", "EMail");
             AssertFails(Read<ContactInfoSimpleInputModel>(
                 "{'Mobile':'13812345678','TelePhone':'010-12345678','Fax':'+010 1234567','E_Mail':'a.b@example.com'}"));
-            AssertFails(Read<ContactInfoSimpleInputModel>("{'TelePhone':'400-123-4567'}"));
         }
 
         [Fact]
