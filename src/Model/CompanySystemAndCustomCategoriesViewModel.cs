@@ -84,12 +84,12 @@ namespace IO.Swagger.Model
             return 
                 (
                     this.SystemCategories == other.SystemCategories ||
-                    this.SystemCategories != null &&
+                    this.SystemCategories != null && other.SystemCategories != null &&
                     this.SystemCategories.SequenceEqual(other.SystemCategories)
                 ) && 
                 (
                     this.CustomCategories == other.CustomCategories ||
-                    this.CustomCategories != null &&
+                    this.CustomCategories != null && other.CustomCategories != null &&
                     this.CustomCategories.SequenceEqual(other.CustomCategories)
                 );
         }
