@@ -91,7 +91,7 @@ namespace IO.Swagger.Model
                 ) && 
                 (
                     this.Phones == other.Phones ||
-                    this.Phones != null &&
+                    this.Phones != null && other.Phones != null &&
                     this.Phones.SequenceEqual(other.Phones)
                 );
         }
