@@ -132,32 +132,32 @@ namespace IO.Swagger.Model
             return 
                 (
                     this.TropicalWeatherOutlooks == input.TropicalWeatherOutlooks ||
-                    this.TropicalWeatherOutlooks != null &&
+                    this.TropicalWeatherOutlooks != null && input.TropicalWeatherOutlooks != null &&
                     this.TropicalWeatherOutlooks.SequenceEqual(input.TropicalWeatherOutlooks)
                 ) && 
                 (
                     this.NationalBulletins == input.NationalBulletins ||
-                    this.NationalBulletins != null &&
+                    this.NationalBulletins != null && input.NationalBulletins != null &&
                     this.NationalBulletins.SequenceEqual(input.NationalBulletins)
                 ) && 
                 (
                     this.HourlyBulletins == input.HourlyBulletins ||
-                    this.HourlyBulletins != null &&
+                    this.HourlyBulletins != null && input.HourlyBulletins != null &&
                     this.HourlyBulletins.SequenceEqual(input.HourlyBulletins)
                 ) && 
                 (
                     this.TrackOfCyclonicDisturbances == input.TrackOfCyclonicDisturbances ||
-                    this.TrackOfCyclonicDisturbances != null &&
+                    this.TrackOfCyclonicDisturbances != null && input.TrackOfCyclonicDisturbances != null &&
                     this.TrackOfCyclonicDisturbances.SequenceEqual(input.TrackOfCyclonicDisturbances)
                 ) && 
                 (
                     this.WindWarnings == input.WindWarnings ||
-                    this.WindWarnings != null &&
+                    this.WindWarnings != null && input.WindWarnings != null &&
                     this.WindWarnings.SequenceEqual(input.WindWarnings)
                 ) && 
                 (
                     this.StromSurgeWarnings == input.StromSurgeWarnings ||
-                    this.StromSurgeWarnings != null &&
+                    this.StromSurgeWarnings != null && input.StromSurgeWarnings != null &&
                     this.StromSurgeWarnings.SequenceEqual(input.StromSurgeWarnings)
                 );
         }
