@@ -208,9 +208,9 @@ namespace IO.Swagger.Model
                 if (this.ActiveOutput != null)
                     hashCode = hashCode * 59 + this.ActiveOutput.GetHashCode();
                 if (this.CurrentRelayChannelPresets != null)
-                    hashCode = hashCode * 59 + this.CurrentRelayChannelPresets.GetHashCode();
+                    hashCode = hashCode * 59 + this.CurrentRelayChannelPresets.Aggregate(17, (h, x) => h * 31 + x.GetHashCode());
                 if (this.CurrentOutputChannelPresets != null)
-                    hashCode = hashCode * 59 + this.CurrentOutputChannelPresets.GetHashCode();
+                    hashCode = hashCode * 59 + this.CurrentOutputChannelPresets.Aggregate(17, (h, x) => h * 31 + x.GetHashCode());
                 if (this.IsSlowdownActive != null)
                     hashCode = hashCode * 59 + this.IsSlowdownActive.GetHashCode();
                 return hashCode;
