@@ -204,12 +204,13 @@ namespace IO.Swagger.Model {
                     hash = hash * 59 + this.Content.GetHashCode();
                     if (this.Replay != null)
                     hash = hash * 59 + this.Replay.GetHashCode();
-                    // The list members contribute the list's own GetHashCode, not a hash of its
-                    // elements.
+                    // The list members contribute a hash of their elements, in order.
                     if (this.ContentParts != null)
-                    hash = hash * 59 + this.ContentParts.GetHashCode();
+                    foreach (var part in this.ContentParts)
+                        hash = hash * 59 + (part == null ? 0 : part.GetHashCode());
                     if (this.TitleParts != null)
-                    hash = hash * 59 + this.TitleParts.GetHashCode();
+                    foreach (var part in this.TitleParts)
+                        hash = hash * 59 + (part == null ? 0 : part.GetHashCode());
                     if (this.Id != null)
                     hash = hash * 59 + this.Id.GetHashCode();
                     if (this.ToUserId != null)
