@@ -262,7 +262,7 @@ namespace IO.Swagger.Model
                 if (this.ExchangeRate != null)
                     hash = hash * 59 + this.ExchangeRate.GetHashCode();
                 if (this.BookingLines != null)
-                    hash = hash * 59 + this.BookingLines.GetHashCode();
+                    hash = hash * 59 + this.BookingLines.Aggregate(17, (h, line) => h * 59 + (line == null ? 0 : line.GetHashCode()));
                 return hash;
             }
         }
