@@ -802,10 +802,10 @@ namespace IO.Swagger.Model
                 if (this.Allowed != null)
                     hashCode = hashCode * 59 + this.Allowed.GetHashCode();
 
-                // Categories contributes the collection object's own GetHashCode, not a value
-                // built from its items.
+                // Categories contributes a value built from its items, in order.
                 if (this.Categories != null)
-                    hashCode = hashCode * 59 + this.Categories.GetHashCode();
+                    foreach (var item in this.Categories)
+                        hashCode = hashCode * 59 + (item != null ? item.GetHashCode() : 0);
 
                 if (this.CreatedAt != null)
                     hashCode = hashCode * 59 + this.CreatedAt.GetHashCode();
@@ -879,7 +879,8 @@ namespace IO.Swagger.Model
                     hashCode = hashCode * 59 + this.Suspicious.GetHashCode();
 
                 if (this.Sites != null)
-                    hashCode = hashCode * 59 + this.Sites.GetHashCode();
+                    foreach (var item in this.Sites)
+                        hashCode = hashCode * 59 + (item != null ? item.GetHashCode() : 0);
 
                 // All properties are settable. Changing any of them on an instance already held as
                 // a dictionary key or set member changes this value, and the entry can then no
