@@ -213,19 +213,30 @@ namespace IO.Swagger.Model
         if (this.CurrentWeather != null)
           hash = hash * 59 + this.CurrentWeather.GetHashCode();
         if (this.ForeCastWeather != null)
-          hash = hash * 59 + this.ForeCastWeather.GetHashCode();
+          hash = hash * 59 + ListHash(this.ForeCastWeather);
         if (this.Warnings != null)
-          hash = hash * 59 + this.Warnings.GetHashCode();
+          hash = hash * 59 + ListHash(this.Warnings);
         if (this.DistrictWarnings != null)
-          hash = hash * 59 + this.DistrictWarnings.GetHashCode();
+          hash = hash * 59 + ListHash(this.DistrictWarnings);
         if (this.CityWeather != null)
           hash = hash * 59 + this.CityWeather.GetHashCode();
         if (this.RadarInformation != null)
-          hash = hash * 59 + this.RadarInformation.GetHashCode();
+          hash = hash * 59 + ListHash(this.RadarInformation);
         if (this.DefaultBackGroundImageURL != null)
           hash = hash * 59 + this.DefaultBackGroundImageURL.GetHashCode();
         if (this.Station != null)
           hash = hash * 59 + this.Station.GetHashCode();
+        return hash;
+      }
+    }
+
+    private static int ListHash<T>(List<T> list)
+    {
+      unchecked
+      {
+        int hash = 41;
+        foreach (var item in list)
+          hash = hash * 59 + (item == null ? 0 : item.GetHashCode());
         return hash;
       }
     }
