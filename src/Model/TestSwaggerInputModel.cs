@@ -155,12 +155,12 @@ namespace IO.Swagger.Model {
                 return false;
 
             // List fields compare element by element, in order, through SequenceEqual. A null list
-            // equals only another null list, and a null list on this side never reaches
+            // equals only another null list, and a null list on either side never reaches
             // SequenceEqual.
             return 
                 (
                     this.Genders == other.Genders ||
-                    this.Genders != null &&
+                    this.Genders != null && other.Genders != null &&
                     this.Genders.SequenceEqual(other.Genders)
                 ) && 
                 (
@@ -175,12 +175,12 @@ namespace IO.Swagger.Model {
                 ) && 
                 (
                     this.Children == other.Children ||
-                    this.Children != null &&
+                    this.Children != null && other.Children != null &&
                     this.Children.SequenceEqual(other.Children)
                 ) && 
                 (
                     this.RequiredChildren == other.RequiredChildren ||
-                    this.RequiredChildren != null &&
+                    this.RequiredChildren != null && other.RequiredChildren != null &&
                     this.RequiredChildren.SequenceEqual(other.RequiredChildren)
                 ) && 
                 (
