@@ -114,7 +114,7 @@ namespace IO.Swagger.Model
                 // own hash, wrapping on overflow.
                 int hashCode = 41;
                 if (this.Banks != null)
-                    hashCode = hashCode * 59 + this.Banks.GetHashCode();
+                    hashCode = hashCode * 59 + this.Banks.Aggregate(41, (h, item) => h * 59 + (item == null ? 0 : item.GetHashCode()));
                 return hashCode;
             }
         }

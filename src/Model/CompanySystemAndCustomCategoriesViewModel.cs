@@ -102,14 +102,14 @@ namespace IO.Swagger.Model
             // The running value wraps on overflow instead of throwing.
             unchecked // Overflow is fine, just wrap
             {
-                // Starts at 41 and folds in each non-null list as hash * 59 + listHash. The list's
-                // own GetHashCode is the one inherited from object.
+                // Starts at 41 and folds in each non-null list as hash * 59 + a hash of its
+                // items, in order.
                 int hash = 41;
                 // Suitable nullity checks etc, of course :)
                 if (this.SystemCategories != null)
-                    hash = hash * 59 + this.SystemCategories.GetHashCode();
+                    hash = hash * 59 + this.SystemCategories.Aggregate(41, (h, item) => h * 59 + (item == null ? 0 : item.GetHashCode()));
                 if (this.CustomCategories != null)
-                    hash = hash * 59 + this.CustomCategories.GetHashCode();
+                    hash = hash * 59 + this.CustomCategories.Aggregate(41, (h, item) => h * 59 + (item == null ? 0 : item.GetHashCode()));
                 return hash;
             }
         }

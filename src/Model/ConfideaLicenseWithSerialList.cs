@@ -111,11 +111,9 @@ namespace IO.Swagger.Model
             {
                 // Seed 41 then hash * 59 + the list's hash when the list is set.
                 int hashCode = 41;
-                // List<T>.GetHashCode is reference-based, so two lists that SequenceEqual still
-                // hash differently; value-equal instances can then get different hash codes, which
-                // matters when used as dictionary keys.
+                // The list's hash is built from its items, in order, as Equals compares them.
                 if (this.List != null)
-                    hashCode = hashCode * 59 + this.List.GetHashCode();
+                    hashCode = hashCode * 59 + this.List.Aggregate(41, (h, item) => h * 59 + (item == null ? 0 : item.GetHashCode()));
                 return hashCode;
             }
         }

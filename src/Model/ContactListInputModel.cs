@@ -105,13 +105,13 @@ namespace IO.Swagger.Model
             unchecked // Overflow is fine, just wrap
             {
                 // Starts at 41 and applies hash * 59 for each non-null member. Phones contributes
-                // the list's own GetHashCode, which is inherited from object.
+                // a hash of its items, in order.
                 int hash = 41;
                 // Suitable nullity checks etc, of course :)
                 if (this.Name != null)
                     hash = hash * 59 + this.Name.GetHashCode();
                 if (this.Phones != null)
-                    hash = hash * 59 + this.Phones.GetHashCode();
+                    hash = hash * 59 + this.Phones.Aggregate(41, (h, item) => h * 59 + (item == null ? 0 : item.GetHashCode()));
                 return hash;
             }
         }

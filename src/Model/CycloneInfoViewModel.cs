@@ -170,21 +170,21 @@ namespace IO.Swagger.Model
         {
             unchecked // Overflow is fine, just wrap
             {
-                // Starts at 41 and folds in each non-null list as hash * 59 + that list's
-                // GetHashCode, in declaration order. A null list adds nothing.
+                // Starts at 41 and folds in each non-null list as hash * 59 + a hash of that
+                // list's items, in declaration order. A null list adds nothing.
                 int hashCode = 41;
                 if (this.TropicalWeatherOutlooks != null)
-                    hashCode = hashCode * 59 + this.TropicalWeatherOutlooks.GetHashCode();
+                    hashCode = hashCode * 59 + this.TropicalWeatherOutlooks.Aggregate(41, (h, item) => h * 59 + (item == null ? 0 : item.GetHashCode()));
                 if (this.NationalBulletins != null)
-                    hashCode = hashCode * 59 + this.NationalBulletins.GetHashCode();
+                    hashCode = hashCode * 59 + this.NationalBulletins.Aggregate(41, (h, item) => h * 59 + (item == null ? 0 : item.GetHashCode()));
                 if (this.HourlyBulletins != null)
-                    hashCode = hashCode * 59 + this.HourlyBulletins.GetHashCode();
+                    hashCode = hashCode * 59 + this.HourlyBulletins.Aggregate(41, (h, item) => h * 59 + (item == null ? 0 : item.GetHashCode()));
                 if (this.TrackOfCyclonicDisturbances != null)
-                    hashCode = hashCode * 59 + this.TrackOfCyclonicDisturbances.GetHashCode();
+                    hashCode = hashCode * 59 + this.TrackOfCyclonicDisturbances.Aggregate(41, (h, item) => h * 59 + (item == null ? 0 : item.GetHashCode()));
                 if (this.WindWarnings != null)
-                    hashCode = hashCode * 59 + this.WindWarnings.GetHashCode();
+                    hashCode = hashCode * 59 + this.WindWarnings.Aggregate(41, (h, item) => h * 59 + (item == null ? 0 : item.GetHashCode()));
                 if (this.StromSurgeWarnings != null)
-                    hashCode = hashCode * 59 + this.StromSurgeWarnings.GetHashCode();
+                    hashCode = hashCode * 59 + this.StromSurgeWarnings.Aggregate(41, (h, item) => h * 59 + (item == null ? 0 : item.GetHashCode()));
                 return hashCode;
             }
         }

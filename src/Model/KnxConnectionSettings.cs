@@ -564,20 +564,18 @@ namespace IO.Swagger.Model
                 // declaration order. With only GaTpPolicy set to N (hash 0), the result is 41 * 59
                 // + 0 = 2419. Changing the order changes every hash value.
                 int hash = 41;
-                // The hash keeps the same rules as Equals for every member except the four lists.
-                // A list adds its reference hash here, while Equals compares its contents. So two
-                // instances can be equal yet hash differently whenever either holds a non-null
-                // list.
+                // The hash keeps the same rules as Equals for every member; a list adds a hash of
+                // its items, in order.
                 if (this.GaTpPolicy != null)
                     hash = hash * 59 + this.GaTpPolicy.GetHashCode();
                 if (this.IaTpList != null)
-                    hash = hash * 59 + this.IaTpList.GetHashCode();
+                    hash = hash * 59 + this.IaTpList.Aggregate(41, (h, item) => h * 59 + (item == null ? 0 : item.GetHashCode()));
                 if (this.Ttl != null)
                     hash = hash * 59 + this.Ttl.GetHashCode();
                 if (this.GaTpList != null)
-                    hash = hash * 59 + this.GaTpList.GetHashCode();
+                    hash = hash * 59 + this.GaTpList.Aggregate(41, (h, item) => h * 59 + (item == null ? 0 : item.GetHashCode()));
                 if (this.GaIpList != null)
-                    hash = hash * 59 + this.GaIpList.GetHashCode();
+                    hash = hash * 59 + this.GaIpList.Aggregate(41, (h, item) => h * 59 + (item == null ? 0 : item.GetHashCode()));
                 if (this.IaIpPolicy != null)
                     hash = hash * 59 + this.IaIpPolicy.GetHashCode();
                 if (this.Knxip != null)
@@ -585,7 +583,7 @@ namespace IO.Swagger.Model
                 if (this.FilterInt != null)
                     hash = hash * 59 + this.FilterInt.GetHashCode();
                 if (this.IaIpList != null)
-                    hash = hash * 59 + this.IaIpList.GetHashCode();
+                    hash = hash * 59 + this.IaIpList.Aggregate(41, (h, item) => h * 59 + (item == null ? 0 : item.GetHashCode()));
                 if (this.IaTpPolicy != null)
                     hash = hash * 59 + this.IaTpPolicy.GetHashCode();
                 if (this.TpuartsAck != null)

@@ -119,9 +119,9 @@ namespace IO.Swagger.Model
                 // Modified set it is 41 * 59 + its hash = 2419 + that hash, wrapping on overflow.
                 int hashCode = 41;
                 if (this.Modified != null)
-                    hashCode = hashCode * 59 + this.Modified.GetHashCode();
+                    hashCode = hashCode * 59 + this.Modified.Aggregate(41, (h, item) => h * 59 + (item == null ? 0 : item.GetHashCode()));
                 if (this.Deleted != null)
-                    hashCode = hashCode * 59 + this.Deleted.GetHashCode();
+                    hashCode = hashCode * 59 + this.Deleted.Aggregate(41, (h, item) => h * 59 + (item == null ? 0 : item.GetHashCode()));
                 return hashCode;
             }
         }

@@ -119,9 +119,9 @@ namespace IO.Swagger.Model
                 // arithmetic lets overflow wrap instead of throwing.
                 int hashCode = 41;
                 if (this.ModifiedBalancings != null)
-                    hashCode = hashCode * 59 + this.ModifiedBalancings.GetHashCode();
+                    hashCode = hashCode * 59 + this.ModifiedBalancings.Aggregate(41, (h, item) => h * 59 + (item == null ? 0 : item.GetHashCode()));
                 if (this.DeletedBalancings != null)
-                    hashCode = hashCode * 59 + this.DeletedBalancings.GetHashCode();
+                    hashCode = hashCode * 59 + this.DeletedBalancings.Aggregate(41, (h, item) => h * 59 + (item == null ? 0 : item.GetHashCode()));
                 return hashCode;
             }
         }

@@ -118,9 +118,9 @@ namespace IO.Swagger.Model
                 // overflow is intended.
                 int hashCode = 41;
                 if (this.ModifiedBookings != null)
-                    hashCode = hashCode * 59 + this.ModifiedBookings.GetHashCode();
+                    hashCode = hashCode * 59 + this.ModifiedBookings.Aggregate(41, (h, item) => h * 59 + (item == null ? 0 : item.GetHashCode()));
                 if (this.DeletedBookings != null)
-                    hashCode = hashCode * 59 + this.DeletedBookings.GetHashCode();
+                    hashCode = hashCode * 59 + this.DeletedBookings.Aggregate(41, (h, item) => h * 59 + (item == null ? 0 : item.GetHashCode()));
                 return hashCode;
             }
         }

@@ -225,14 +225,12 @@ namespace IO.Swagger.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // Lists fold in by reference hash, not by content. Two instances that are Equal with
-            // distinct but equal lists can hash differently, so they behave unreliably as
-            // dictionary keys.
+            // Lists fold in by content, item by item in order, as Equals compares them.
             unchecked {
                 int hash = 41;
                 // Suitable nullity checks etc, of course :)
                     if (this.Genders != null)
-                    hash = hash * 59 + this.Genders.GetHashCode();
+                    hash = hash * 59 + this.Genders.Aggregate(41, (h, item) => h * 59 + item.GetHashCode());
                     // Child hashes recurse into the nested model, so hashing cost grows with the
                     // depth of the tree.
                     if (this.Child != null)
@@ -240,9 +238,9 @@ namespace IO.Swagger.Model {
                     if (this.RequiredChild != null)
                     hash = hash * 59 + this.RequiredChild.GetHashCode();
                     if (this.Children != null)
-                    hash = hash * 59 + this.Children.GetHashCode();
+                    hash = hash * 59 + this.Children.Aggregate(41, (h, item) => h * 59 + (item == null ? 0 : item.GetHashCode()));
                     if (this.RequiredChildren != null)
-                    hash = hash * 59 + this.RequiredChildren.GetHashCode();
+                    hash = hash * 59 + this.RequiredChildren.Aggregate(41, (h, item) => h * 59 + (item == null ? 0 : item.GetHashCode()));
                     if (this.RequiredInt != null)
                     hash = hash * 59 + this.RequiredInt.GetHashCode();
                     if (this.NonRequiredInt != null)
