@@ -24,5 +24,18 @@ namespace Back.Tests
             back.EndDate = new DateTime(2027, 1, 1);
             Assert.NotEqual(period, back);
         }
+
+        [Fact]
+        public void ListModelComparesAndHashesByItems()
+        {
+            const string json = "{'Name':'Ann','Phones':['13812345678','010-12345678']}";
+            var contacts = JsonConvert.DeserializeObject<ContactListInputModel>(json);
+            var copy = JsonConvert.DeserializeObject<ContactListInputModel>(json);
+            Assert.Equal(contacts, copy);
+            Assert.Equal(contacts.GetHashCode(), copy.GetHashCode());
+
+            copy.Phones = null;
+            Assert.False(contacts.Equals(copy));
+        }
     }
 }
