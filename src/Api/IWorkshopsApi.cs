@@ -123,16 +123,16 @@ namespace IO.Swagger.Api
         /// </summary>
         /// <exception cref="IO.Swagger.Client.ApiException">Thrown when fails to make API call</exception>
         /// <param name="mechanicId">ID of the mechanic</param>
-        /// <returns>Task of Company</returns>
-        System.Threading.Tasks.Task<Company> WorkshopsCompaniesMechanicsInfoAboutCompanyAsync (string mechanicId);
+        /// <returns>Task of List&lt;Company&gt;</returns>
+        System.Threading.Tasks.Task<List<Company>> WorkshopsCompaniesMechanicsInfoAboutCompanyAsync (string mechanicId);
 
         /// <summary>
         /// gives info about Mechanic&#x27;s company
         /// </summary>
         /// <exception cref="IO.Swagger.Client.ApiException">Thrown when fails to make API call</exception>
         /// <param name="mechanicId">ID of the mechanic</param>
-        /// <returns>Task of ApiResponse (Company)</returns>
-        System.Threading.Tasks.Task<ApiResponse<Company>> WorkshopsCompaniesMechanicsInfoAboutCompanyAsyncWithHttpInfo (string mechanicId);
+        /// <returns>Task of ApiResponse (List&lt;Company&gt;)</returns>
+        System.Threading.Tasks.Task<ApiResponse<List<Company>>> WorkshopsCompaniesMechanicsInfoAboutCompanyAsyncWithHttpInfo (string mechanicId);
         /// <summary>
         /// Create the workshop
         /// </summary>
